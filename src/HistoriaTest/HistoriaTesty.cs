@@ -1,0 +1,51 @@
+using System;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using HistoriaDemo;
+
+namespace HistoriaTest
+{
+    [TestClass]
+    public class HistoriaTesty
+    {
+	private Historia<string> createHistoria() {
+		return new Historia<string>(5);
+	}
+
+        [TestMethod]
+        public void TestMethod1()
+        {
+		Historia<string> h = createHistoria();
+        }
+
+
+        [TestMethod]
+        public void TestMethod2()
+        {
+		Historia<string> h = createHistoria();
+		Assert.AreEqual(0,h.Count);
+        }
+        
+        
+        [TestMethod]
+        public void TestMethod3()
+        {
+		Historia<string> h = createHistoria();
+		string word = "coś";
+		h.Push(word);
+		Assert.AreEqual(1, h.Count);
+		string word2 = h.Pop();
+		Assert.AreEqual(0, h.Count);
+		Assert.AreEqual(word, word2);
+
+        }
+        
+        [TestMethod]
+        public void TestMethod4()
+        {
+		Historia<string> h = createHistoria();
+		for (int i = 0; i < 10; i++) h.Push(i.ToString());
+		Assert.AreEqual(5, h.Count);
+
+        }
+    }
+}
