@@ -47,5 +47,14 @@ namespace HistoriaTest
 		Assert.AreEqual(5, h.Count);
 
         }
+
+        [TestMethod]
+        public void TestMethod5()
+        {
+		Historia<string> h = createHistoria();
+		for (int i = 0; i < 10; i++) h.Push(i.ToString());
+		for (int i = 9; i > 4; i--) Assert.AreEqual(i.ToString(), h.Pop());
+		Assert.ThrowsExactly<InvalidOperationException>(() => h.Pop());
+        }
     }
 }
