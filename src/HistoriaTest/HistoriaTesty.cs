@@ -12,14 +12,14 @@ namespace HistoriaTest
 	}
 
         [TestMethod]
-        public void TestMethod1()
+        public void Tworzenie()
         {
 		Historia<string> h = createHistoria();
         }
 
 
         [TestMethod]
-        public void TestMethod2()
+        public void NowaJestPusta()
         {
 		Historia<string> h = createHistoria();
 		Assert.AreEqual(0,h.Count);
@@ -27,7 +27,7 @@ namespace HistoriaTest
         
         
         [TestMethod]
-        public void TestMethod3()
+        public void PushIPop()
         {
 		Historia<string> h = createHistoria();
 		string word = "coś";
@@ -40,7 +40,7 @@ namespace HistoriaTest
         }
         
         [TestMethod]
-        public void TestMethod4()
+        public void PojemnoscOgranicza()
         {
 		Historia<string> h = createHistoria();
 		for (int i = 0; i < 10; i++) h.Push(i.ToString());
@@ -49,7 +49,7 @@ namespace HistoriaTest
         }
 
         [TestMethod]
-        public void TestMethod5()
+        public void KolejnoscPop()
         {
 		Historia<string> h = createHistoria();
 		for (int i = 0; i < 10; i++) h.Push(i.ToString());
